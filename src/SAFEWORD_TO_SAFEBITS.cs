@@ -49,8 +49,8 @@ public class SAFEWORD_TO_SAFEBITS {
     /// same values are written every time, so building more blocks changes nothing.
     /// </summary>
     public SAFEWORD_TO_SAFEBITS() {
-        __CONST_SAFEWORD_0 = (ushort)(0); __CONST_SAFEBOOL_0 = false;
-        __CONST_SAFEWORD_1 = (ushort)(1); }
+        __CONST_SAFEWORD_0 = 0; __CONST_SAFEBOOL_0 = false;
+        __CONST_SAFEWORD_1 = 1; }
 
     /// <summary>
     /// Returns the block to a known state: input word 0 and all sixteen outputs false. Static
